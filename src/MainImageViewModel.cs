@@ -36,8 +36,8 @@ namespace Support.ViewModels
             {
                 if (this.selectedItem != value)
                 {
-                   this.selectedItem = value;
-                   this.OnPropertyChanged("SelectedItem");
+                    this.selectedItem = value;
+                    this.OnPropertyChanged("SelectedItem");
                 }
             }
         }
